@@ -1,0 +1,10 @@
+namespace DeepL.Utilities.Extensions
+{
+    public static class BooleanExtensions
+    {
+        public static bool Not(this bool value)
+        {
+            return !value;
+        }
+    }
+}
