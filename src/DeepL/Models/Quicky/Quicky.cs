@@ -52,9 +52,7 @@ namespace DeepL.Models.Quicky
         /// </summary>
         public async Task<DetectLanguageResult> DetectSourceLanguageAsync()
         {
-            var result = await this.textTranslationRequester.DetectLanguage(SourceText);
-
-            return result;
+            return await this.textTranslationRequester.DetectLanguage(SourceText);
         }
 
         public async Task<TextTranslationResult> TranslateAsync(CultureInfo targetLanguage)
@@ -76,9 +74,7 @@ namespace DeepL.Models.Quicky
 
             // Both length checks throw before this call, so an over-long text never reaches the
             // requester.
-            var result = await this.textTranslationRequester.Translate(SourceText, targetLanguage).ConfigureAwait(false);
-
-            return result;
+            return await this.textTranslationRequester.Translate(SourceText, targetLanguage).ConfigureAwait(false);
         }
 
         #endregion
